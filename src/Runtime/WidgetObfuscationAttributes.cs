@@ -1594,4 +1594,46 @@ namespace Infragistics.Portable.Runtime
 			set;
 		}
 	}
+
+	/// <summary>
+	/// The base of the widget attributes; readers filter on it to find them.
+	/// </summary>
+	[AttributeUsage( System.AttributeTargets.All )]
+	[ EditorBrowsable( EditorBrowsableState.Never ) ]
+	public abstract class WidgetAttributeBase : System.Attribute
+	{
+	}
+
+	/// <summary>
+	/// The base of the attributes that mark a class or member to be suppressed for Widget generation.
+	/// </summary>
+	[AttributeUsage( System.AttributeTargets.All )]
+	[ EditorBrowsable( EditorBrowsableState.Never ) ]
+	public class SuppressWidgetMemberAttribute : WidgetAttributeBase
+	{
+		/// <summary>
+		/// A pure marker; the subtypes name the platform.
+		/// </summary>
+		public SuppressWidgetMemberAttribute()
+		{
+		}
+	}
+
+	/// <summary>
+	/// Attribute for marking an item that keeps its name through the obfuscation process.
+	/// </summary>
+	[AttributeUsage( System.AttributeTargets.All )]
+	[ EditorBrowsable( EditorBrowsableState.Never ) ]
+	public class DontObfuscateAttribute : System.Attribute
+	{
+	}
+
+	/// <summary>
+	/// Attribute for marking a field that the generated code holds by a weak reference.
+	/// </summary>
+	[AttributeUsage( System.AttributeTargets.Field )]
+	[ EditorBrowsable( EditorBrowsableState.Never ) ]
+	public class WeakAttribute : System.Attribute
+	{
+	}
 }

@@ -1,6 +1,5 @@
 using Infragistics.Portable.Components;
 using Infragistics.Portable.Graphics;
-using Infragistics.Portable.DataVisualization.PlatformHelper.Wrappers;
 
 namespace Infragistics.Portable.Components.UI
 {

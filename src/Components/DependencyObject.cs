@@ -29,35 +29,35 @@ namespace Infragistics.Portable.Components
 			}
 		}
 
-		public void SetValue( DependencyProperty dp_, object value )
+		public void SetValue( DependencyProperty dp, object value )
 		{
-			if ( dp_.HasCallback )
+			if ( dp.HasCallback )
 			{
 				object oldValue = null;
 
-				if ( this.localValues.ContainsKey( dp_.Name ) )
+				if ( this.localValues.ContainsKey( dp.Name ) )
 				{
-					oldValue = this.localValues[ dp_.Name ];
+					oldValue = this.localValues[ dp.Name ];
 				}
 
 				// A stored null is reported as the default, so a change from null shows the
 				// default as the old value.
 				if ( oldValue == null )
 				{
-					oldValue = dp_.PropertyMetadata.DefaultValue;
+					oldValue = dp.PropertyMetadata.DefaultValue;
 				}
 
 				// The value is stored before the callback runs, so the callback sees the new value
 				// through GetValue.
-				this.localValues[ dp_._name ] = value;
+				this.localValues[ dp.Name ] = value;
 
 				// Runs on every set, even when the new value equals the old one; no equality check
 				// is made.
-				dp_.PropertyMetadata.PropertyChangedCallback( this, new DependencyPropertyChangedEventArgs( dp_, value, oldValue ) );
+				dp.PropertyMetadata.PropertyChangedCallback( this, new DependencyPropertyChangedEventArgs( dp, value, oldValue ) );
             }
 			else
 			{
-				this.localValues[ dp_._name ] = value;
+				this.localValues[ dp.Name ] = value;
 			}
 		}
 
@@ -65,12 +65,12 @@ namespace Infragistics.Portable.Components
 		{
 			// No callback is raised when a value is cleared, and removing a missing key does
 			// nothing.
-			this.localValues.Remove( dp._name );
+			this.localValues.Remove( dp.Name );
 		}
 
 		public object ReadLocalValue( DependencyProperty dp )
 		{
-			if ( this.localValues.ContainsKey( dp._name ) )
+			if ( this.localValues.ContainsKey( dp.Name ) )
 			{
 				return this.localValues[ dp.Name ];
 			}

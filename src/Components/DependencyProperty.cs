@@ -12,11 +12,9 @@ namespace Infragistics.Portable.Components
 		/// </summary>
 		public static readonly object UnsetValue = new object( );
 
-		internal string _name;
-
 		private DependencyProperty( string name, PropertyMetadata typeMetadata )
 		{
-			this._name = name;
+			this.Name = name;
 			this.PropertyMetadata = typeMetadata;
 		}
 
@@ -32,10 +30,7 @@ namespace Infragistics.Portable.Components
 		/// <summary>
 		/// The name that DependencyObject keys local values by.
 		/// </summary>
-		public string Name
-		{
-			get { return this._name; }
-		}
+		public string Name { get; private set; }
 
 		public PropertyMetadata PropertyMetadata { get; private set; }
 

@@ -44,7 +44,7 @@ namespace Infragistics.Portable.Components.UI
 		{
 			foreach ( UIElement item in this )
 			{
-				( (FrameworkElement)(object)item ).Parent = null;
+				( ( FrameworkElement )item ).Parent = null;
 			}
 			base.ClearItems();
 		}
